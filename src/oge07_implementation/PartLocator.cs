@@ -1,0 +1,40 @@
+using School;
+using System;
+using System.Linq;
+using PABCSystem;
+using System.Collections.Generic;
+
+namespace oge07_implementation______
+{
+  
+public class PartLocator
+{
+  public System.Collections.Generic.List<System.Tuple<int, string>> partsDict;
+  public void InitializeLocator()
+  {
+  }
+  
+  public int FindPartNumber(int a)
+  {
+    IndexFilter filter = new IndexFilter();
+    filter.Owner = this;
+    filter.Index = a;
+    return Enumerable.First(Enumerable.Select(partsDict, (Tuple<int, string> d, int b) =>
+    {
+      int k = default(int);
+      k = b;
+      return Tuple.Create<int, Tuple<int, string>>(k, d);
+    }
+    ), filter.MatchesIndex).Item1 + 1;
+  }
+  public PartLocator()
+  {
+    InitializeLocator();
+  }
+
+  static PartLocator()
+  {
+  }
+}
+
+}
