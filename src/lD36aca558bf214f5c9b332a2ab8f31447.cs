@@ -26,6 +26,10 @@ namespace MainUnit {
 	public class MainUnit {
 		public static void Idle() {
 		}
+		[STAThread]
+		public static void Main() {
+			System.Windows.Forms.Application.Run(new MainForm());
+		}
 	}
 	public class EntryAttribute : System.Attribute {
 		public EntryAttribute() {}
