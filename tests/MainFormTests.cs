@@ -40,6 +40,8 @@ public class MainFormTests
         using (var doc = WordprocessingDocument.Open(path, false))
         {
             var body = doc.MainDocumentPart.Document.Body;
+            Assert.IsType<Word.SectionProperties>(body.LastChild);
+            Assert.All(body.Descendants<Word.TableCell>(), c => Assert.Empty(c.Elements<Word.TableCellProperties>().Skip(c.FirstChild is Word.TableCellProperties ? 1 : 0)));
             var texts = body.Elements<Word.Paragraph>().Select(p => p.InnerText).ToList();
             var kinds = new[] { "01", "02", "03", "04", "05", "06", "07", "07", "08", "10" };
             var headings = kinds.Select((k, i) => $"Задание № {i + 1} ({k})").ToList();

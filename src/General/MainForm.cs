@@ -118,7 +118,6 @@ namespace MainUnit
             pgMar.Footer = y;
             pgMar.Gutter = y;
             sectPr.Append(pgMar);
-            body.Append(sectPr);
             #endregion 
             
             #region Таблица с заданиями
@@ -384,6 +383,7 @@ namespace MainUnit
             }
     		
     		body.Append(table); //Добавить таблицу в DOCX
+            body.Append(sectPr); // SectionProperties должен быть последним элементом тела документа
             #endregion
             
             wordDocument.Dispose();

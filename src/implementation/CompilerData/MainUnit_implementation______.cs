@@ -356,12 +356,14 @@ namespace MainUnit_implementation______
 			{
 				CreateCantSplitRowProperties()
 			});
-			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
+			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.OpenXmlElement[]
+			{
+				CreateLeftMarginCellProperties()
+			});
 			foreach (string item in progs[0].Split('\n'))
 			{
 				tc.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
 				{
-					CreateLeftMarginCellProperties(),
 					new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.OpenXmlElement[]
 					{
 						ppsa0Kn(),
@@ -376,12 +378,14 @@ namespace MainUnit_implementation______
 			{
 				tc
 			});
-			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
+			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.OpenXmlElement[]
+			{
+				CreateLeftMarginCellProperties()
+			});
 			foreach (string item2 in progs[1].Split('\n'))
 			{
 				tc.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
 				{
-					CreateLeftMarginCellProperties(),
 					new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.OpenXmlElement[]
 					{
 						ppsa0Kn(),
@@ -444,12 +448,14 @@ namespace MainUnit_implementation______
 			{
 				CreateCantSplitRowProperties()
 			});
-			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
+			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.OpenXmlElement[]
+			{
+				CreateLeftMarginCellProperties()
+			});
 			foreach (string item3 in progs[2].Split('\n'))
 			{
 				tc.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
 				{
-					CreateLeftMarginCellProperties(),
 					new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.OpenXmlElement[]
 					{
 						ppsa0Kn(),
@@ -464,12 +470,14 @@ namespace MainUnit_implementation______
 			{
 				tc
 			});
-			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
+			tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.OpenXmlElement[]
+			{
+				CreateLeftMarginCellProperties()
+			});
 			foreach (string item4 in progs[3].Split('\n'))
 			{
 				tc.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
 				{
-					CreateLeftMarginCellProperties(),
 					new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.OpenXmlElement[]
 					{
 						ppsa0Kn(),
