@@ -91,12 +91,13 @@ public class GeneratorTests
     [InlineData('A', 'B', 'C', int.MaxValue, "Путь содержит только 3 пункта(ов)")]
     [InlineData('A', 'E', 'D', int.MaxValue, "Нет пути из A в E без прохождения через D")]
     [InlineData('D', 'E', 'A', int.MaxValue, "Нет пути из E в A с учетом ограничений")]
+    [InlineData('E', 'A', 'C', 14, "E → D → A → B → C")]   // the shortest first leg E → D → B → A takes B from the second
     public void Task04FindValidPathGoesThroughTheMiddlePoint(char start, char via, char finish, int length, string path)
     {
         var graph = new Dictionary<Tuple<char, char>, int>
         {
             [Tuple.Create('A', 'B')] = 1, [Tuple.Create('B', 'C')] = 2, [Tuple.Create('C', 'D')] = 3,
-            [Tuple.Create('D', 'E')] = 1, [Tuple.Create('A', 'D')] = 10,
+            [Tuple.Create('D', 'E')] = 1, [Tuple.Create('A', 'D')] = 10, [Tuple.Create('B', 'D')] = 5,
         };
 
         Assert.Equal(Tuple.Create(length, path), Oge04TaskGenerator.FindValidPath(graph, start, via, finish, 4));

@@ -149,33 +149,45 @@ namespace Oge04Graphs
     /// <returns>Кортеж вида (длина пути, путь), если путь удовлетворяет условиям, иначе (int.MaxValue, сообщение об ошибке).</returns>
     public static Tuple<int, string> FindValidPath(Dictionary<Tuple<char, char>, int> graph, char start, char via, char finish, int minNodes)
     {
-      // Первый путь не должен проходить через finish
-      var excludeNodes = new HashSet<char>();
-      excludeNodes.Add(finish);
+      // Кратчайший первый путь может занять вершины, нужные второму: перебираем, какие из прочих вершин первому пути запрещены
+      var others = graph.Keys.SelectMany(edge => new[] { edge.Item1, edge.Item2 }).Distinct().Where(node => node != start && node != via && node != finish).ToList();
+      var totalLength = int.MaxValue;
+      var totalPath = new List<char>();
+      for (var mask = 0; mask < 1 << others.Count; mask++)
+      {
+        // Первый путь не должен проходить через finish
+        var excludeNodes = new HashSet<char>(others.Where((node, k) => (mask >> k & 1) == 1));
+        excludeNodes.Add(finish);
 
-      // Находим первый путь: start → via (без finish)
-      var firstPath = Dijkstra(graph, start, via, excludeNodes);
-      var firstLength = firstPath.Item1;
-      var firstNodes = firstPath.Item2;
+        // Находим первый путь: start → via (без finish)
+        var firstPath = Dijkstra(graph, start, via, excludeNodes);
+        var firstLength = firstPath.Item1;
+        var firstNodes = firstPath.Item2;
 
-      if (firstLength == int.MaxValue)
-        return Tuple.Create(int.MaxValue, "Нет пути из " + start + " в " + via + " без прохождения через " + finish);
+        if (firstLength == int.MaxValue && mask == 0)
+          return Tuple.Create(int.MaxValue, "Нет пути из " + start + " в " + via + " без прохождения через " + finish);
+        if (firstLength == int.MaxValue)
+          continue;
 
-      // Исключаем вершины первого пути, кроме via, для второго пути
-      var secondExcludeNodes = new HashSet<char>(firstNodes);
-      secondExcludeNodes.Remove(via);
-      var secondPath = Dijkstra(graph, via, finish, secondExcludeNodes);
-      var secondLength = secondPath.Item1;
-      var secondNodes = secondPath.Item2;
+        // Исключаем вершины первого пути, кроме via, для второго пути
+        var secondExcludeNodes = new HashSet<char>(firstNodes);
+        secondExcludeNodes.Remove(via);
+        var secondPath = Dijkstra(graph, via, finish, secondExcludeNodes);
+        var secondLength = secondPath.Item1;
+        var secondNodes = secondPath.Item2;
 
-      if (secondLength == int.MaxValue)
+        if (secondLength == int.MaxValue || firstLength + secondLength >= totalLength)
+          continue;
+
+        // Объединяем пути: start → via → finish
+        totalPath = new List<char>(firstNodes);
+        totalPath.RemoveAt(totalPath.Count - 1); // Убираем via из первого пути, он есть во втором
+        totalPath.AddRange(secondNodes);
+        totalLength = firstLength + secondLength;
+      }
+
+      if (totalLength == int.MaxValue)
         return Tuple.Create(int.MaxValue, "Нет пути из " + via + " в " + finish + " с учетом ограничений");
-
-      // Объединяем пути: start → via → finish
-      var totalPath = new List<char>(firstNodes);
-      totalPath.RemoveAt(totalPath.Count - 1); // Убираем via из первого пути, он есть во втором
-      totalPath.AddRange(secondNodes);
-      var totalLength = firstLength + secondLength;
 
       // Проверяем, что в пути хотя бы minNodes пунктов
       if (totalPath.Count < minNodes)
