@@ -174,6 +174,11 @@ public class GeneratorTests
             var union = counts.Single(q => q.Key.Contains("|")).Value;
             var ands = counts.Where(q => !q.Key.Contains("|")).ToLookup(q => q.Key.Count(c => c == '&'), q => q.Value);
             Assert.Equal(union, ands[1].Sum() - ands[2].Single());
+
+            // Each set holds its two intersections: |A ∩ B| + |A ∩ C| - |A ∩ B ∩ C| <= |A|
+            var sets = oge08_implementation______.oge08_implementation______.GenSetsValues();
+            foreach (var set in new[] { "A", "B", "C" })
+                Assert.True(sets.Where(q => q.Key.Length == 2 && q.Key.Contains(set)).Sum(q => q.Value) - sets["ABC"] <= sets[set], string.Join(", ", sets));
         }
     }
 

@@ -30,7 +30,7 @@ public static System.Collections.Generic.Dictionary<string, int> GenSetsValues()
   	n13 = PABCSystem.PABCSystem.Min(n, n2, n13);
   	n23 = PABCSystem.PABCSystem.Min(n1, n2, n23);
   	n123 = PABCSystem.PABCSystem.Min(n123, n12, n13, n23);
-  	check = n12 != n && n12 != n1 && n13 != n && n13 != n2 && n23 != n1 && n23 != n2 && n123 != n12 && n123 != n13 && n123 != n23;
+  	check = n12 != n && n12 != n1 && n13 != n && n13 != n2 && n23 != n1 && n23 != n2 && n123 != n12 && n123 != n13 && n123 != n23 && n12 + n13 - n123 <= n && n12 + n23 - n123 <= n1 && n13 + n23 - n123 <= n2;
   } while (!check);
   System.Collections.Generic.KeyValuePair<string, int>[] pairs = new System.Collections.Generic.KeyValuePair<string, int>[7];
   pairs[0] = PABCSystem.PABCSystem.Pair<string, int>("A", n);
