@@ -91,6 +91,7 @@ namespace oge02_implementation______
 			}
 			while(ones.Count > 1) // Body of our Huffman tree
 			{
+				ones = new Queue<TNode>(ones.OrderBy(one => one.Frequency)); // первыми сливаются два самых редких узла
 				var one1 = ones.Dequeue();
 				var one2 = ones.Dequeue();
 				var newone = new TNode('\0', one1.Frequency + one2.Frequency, one1, one2);
