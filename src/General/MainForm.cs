@@ -82,7 +82,7 @@ namespace MainUnit
             {
             	checkExtension = PABCSystem_implementation______.PABCSystem_implementation______.SystemSlice(saveFilename, 0, saveFilename.Length-4, saveFilename.Length+1, 1).ToLower();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             	checkExtension = "";
             }

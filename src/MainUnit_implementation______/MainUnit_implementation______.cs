@@ -190,8 +190,7 @@ namespace MainUnit_implementation______
 			});
 			for (int i = 0; i <= pts.Length - 1; i++)
 			{
-				DocumentFormat.OpenXml.Wordprocessing.TableRow tr2 = tr;
-				DocumentFormat.OpenXml.OpenXmlElement[] child = new DocumentFormat.OpenXml.OpenXmlElement[]
+				tr.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
 				{
 					new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.OpenXmlElement[]
 					{
@@ -205,8 +204,7 @@ namespace MainUnit_implementation______
 							})
 						})
 					})
-				};
-				tr2.Append(child);
+				});
 			}
 			for (int j = 0; j <= pts.Length - 1; j++)
 			{
@@ -214,8 +212,7 @@ namespace MainUnit_implementation______
 				{
 					CreateCantSplitRowProperties()
 				}));
-				DocumentFormat.OpenXml.Wordprocessing.TableRow tr3 = tr;
-				DocumentFormat.OpenXml.OpenXmlElement[] child2 = new DocumentFormat.OpenXml.OpenXmlElement[]
+				tr.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
 				{
 					new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.OpenXmlElement[]
 					{
@@ -229,8 +226,7 @@ namespace MainUnit_implementation______
 							})
 						})
 					})
-				};
-				tr3.Append(child2);
+				});
 				for (int k = 0; k <= pts.Length - 1; k++)
 				{
 					DocumentFormat.OpenXml.Wordprocessing.TableCell tc = tr.AppendChild<DocumentFormat.OpenXml.Wordprocessing.TableCell>(new DocumentFormat.OpenXml.Wordprocessing.TableCell(new DocumentFormat.OpenXml.OpenXmlElement[]
@@ -555,8 +551,7 @@ namespace MainUnit_implementation______
 			{
 				CreateCantSplitRowProperties()
 			});
-			Dictionary<char, string> codes2 = codes;
-			foreach (KeyValuePair<char, string> item in codes2)
+			foreach (KeyValuePair<char, string> item in codes)
 			{
 				DocumentFormat.OpenXml.Wordprocessing.TableCell tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
 				tc.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
@@ -583,8 +578,7 @@ namespace MainUnit_implementation______
 			{
 				CreateCantSplitRowProperties()
 			});
-			codes2 = codes;
-			foreach (KeyValuePair<char, string> item2 in codes2)
+			foreach (KeyValuePair<char, string> item2 in codes)
 			{
 				DocumentFormat.OpenXml.Wordprocessing.TableCell tc2 = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
 				tc2.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
@@ -666,8 +660,7 @@ namespace MainUnit_implementation______
 			{
 				CreateCantSplitRowProperties()
 			});
-			List<Tuple<int, string>> urlParts2 = urlParts;
-			foreach (Tuple<int, string> item in urlParts2)
+			foreach (Tuple<int, string> item in urlParts)
 			{
 				DocumentFormat.OpenXml.Wordprocessing.TableCell tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
 				tc.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
@@ -694,8 +687,7 @@ namespace MainUnit_implementation______
 			{
 				CreateCantSplitRowProperties()
 			});
-			urlParts2 = urlParts;
-			foreach (Tuple<int, string> item2 in urlParts2)
+			foreach (Tuple<int, string> item2 in urlParts)
 			{
 				DocumentFormat.OpenXml.Wordprocessing.TableCell tc2 = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
 				tc2.Append(new DocumentFormat.OpenXml.OpenXmlElement[]
@@ -814,8 +806,7 @@ namespace MainUnit_implementation______
 			{
 				tr
 			});
-			List<Tuple<string, string>> sets2 = sets;
-			foreach (Tuple<string, string> item in sets2)
+			foreach (Tuple<string, string> item in sets)
 			{
 				tr = new DocumentFormat.OpenXml.Wordprocessing.TableRow(new DocumentFormat.OpenXml.OpenXmlElement[]
 				{
@@ -926,8 +917,7 @@ namespace MainUnit_implementation______
 			{
 				CreateCantSplitRowProperties()
 			});
-			List<Tuple<string, string>> nums2 = nums;
-			foreach (Tuple<string, string> item in nums2)
+			foreach (Tuple<string, string> item in nums)
 			{
 				DocumentFormat.OpenXml.Wordprocessing.TableCell tc = new DocumentFormat.OpenXml.Wordprocessing.TableCell();
 				DocumentFormat.OpenXml.Wordprocessing.Run r1 = new DocumentFormat.OpenXml.Wordprocessing.Run(new DocumentFormat.OpenXml.OpenXmlElement[]

@@ -156,10 +156,9 @@ public static System.Tuple<int, int> RandomPointRetry(int a)
 {
   return System.Tuple.Create(PABCSystem.PABCSystem.Random(-6, 19), PABCSystem.PABCSystem.Random(-6, 19));
 }
-public static string FormatPoint(System.Tuple<int, int> a)
+public static string FormatPoint(System.Tuple<int, int> point)
 {
   string res;
-  System.Tuple<int, int> point = a;
   int x_0 = point.Item1;
   int y_0 = point.Item2;
   res = string.Format("({0}; {1})", x_0, y_0);

@@ -23,17 +23,15 @@ public static System.Collections.Generic.List<System.Tuple<string, System.Collec
   string[] file_extentions;
   System.Collections.Generic.List<System.Tuple<string, string, string, string>> gen_;
   System.Collections.Generic.List<System.Tuple<string, System.Collections.Generic.List<System.Tuple<int, string>>, string>> ans;
-  System.Collections.Generic.List<System.Tuple<string, string, string, string>> items;
   protocol_names = new string[5] {"http", "https", "ftp", "ftps", "sftp"};
   server_names = new string[11] {"kremlin.ru", "gosuslugi.ru", "government.ru", "nalog.ru", "gov.ru", "mkrf.ru", "znanija.com", "kompege.ru", "litres.ru", "cyberleninka.ru", "stepik.org"};
   file_names = new string[23] {"algorithm", "variable", "loop", "condition", "function", "array", "oop", "class", "object", "recursion", "api", "git", "commit", "backend", "frontend", "database", "sql", "framework", "ide", "debug", "curriculum", "syllabus", "evaluation"};
   file_extentions = new string[21] {"pdf", "docx", "txt", "pptx", "xlsx", "html", "css", "js", "json", "xml", "jpg", "jpeg", "png", "gif", "mp3", "mp4", "avi", "zip", "exe", "dmg", "apk"};
   gen_ = PABCSystem_implementation______.PABCSystem_implementation______.Shuffle<System.Tuple<string, string, string, string>>(PABCSystem.PABCSystem.Cartesian<string, string, string, string>((System.Collections.Generic.IEnumerable<string>)protocol_names, (System.Collections.Generic.IEnumerable<string>)server_names, (System.Collections.Generic.IEnumerable<string>)file_names, (System.Collections.Generic.IEnumerable<string>)file_extentions).ToList()).Take(count).ToList();
   ans = new System.Collections.Generic.List<System.Tuple<string, System.Collections.Generic.List<System.Tuple<int, string>>, string>>();
-  items = gen_;
-for (System.Int32 k = 0; k < items.Count; k++)
+for (System.Int32 k = 0; k < gen_.Count; k++)
 {
-var item = items[k];
+var item = gen_[k];
   {
     oge07_implementation______.PartLocator locator = new oge07_implementation______.PartLocator();
     bool is_double_w = PABCSystem.PABCSystem.Random(1, 100) < 30;
@@ -64,9 +62,8 @@ public class oge07_implementation______
 public static void EmptyOge07Implementation()
 {
 }
-public static System.Tuple<int, string> IncrementPartNumber(System.Tuple<int, string> a, int index)
+public static System.Tuple<int, string> IncrementPartNumber(System.Tuple<int, string> part, int index)
 {
-  System.Tuple<int, string> part = a;
   return System.Tuple.Create(index + 1, part.Item2);
 }
 }

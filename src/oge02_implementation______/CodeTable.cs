@@ -55,11 +55,9 @@ public class CharFilter
     if(string.IsNullOrEmpty(ExcludedChars)) ExcludedChars = "";
   }
   
-  public bool IsNotExcluded(char a)
+  public bool IsNotExcluded(char c)
   {
-    var w = default(char);
-    w = a;
-    return !PABCSystem.PABCSystem.@in(char.ToString(w), ExcludedChars);
+    return !PABCSystem.PABCSystem.@in(char.ToString(c), ExcludedChars);
   }
   public CharFilter()
   {
@@ -85,12 +83,10 @@ public class CodeTable
     Codes = _Codes;
   }
   
-  public string FormatCode(char a)
+  public string FormatCode(char c)
   {
     var Result = "";
-    var i = default(char);
-    i = a;
-    Result = char.ToString(i) + ": " + Codes[i];
+    Result = char.ToString(c) + ": " + Codes[c];
     return Result;
   }
   protected internal CodeTable()

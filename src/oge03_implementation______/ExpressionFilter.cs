@@ -11,39 +11,29 @@ public class ExpressionFilter
     if(string.IsNullOrEmpty(expr)) expr = "";
   }
   
-  public bool IsTrueAt(int a)
+  public bool IsTrueAt(int x)
   {
-    int k = default(int);
-    k = a;
-    return oge03_implementation______.Eval(expr, k) == "True";
+    return oge03_implementation______.Eval(expr, x) == "True";
   }
   
-  public bool IsTrueFor(int a)
+  public bool IsTrueFor(int x)
   {
-    int k = default(int);
-    k = a;
-    return oge03_implementation______.Eval(expr, k) == "True";
+    return oge03_implementation______.Eval(expr, x) == "True";
   }
   
-  public bool IsTrueOn(int a)
+  public bool IsTrueOn(int x)
   {
-    int k = default(int);
-    k = a;
-    return oge03_implementation______.Eval(expr, k) == "True";
+    return oge03_implementation______.Eval(expr, x) == "True";
   }
   
-  public bool IsTrueWith(int a)
+  public bool IsTrueWith(int x)
   {
-    int k = default(int);
-    k = a;
-    return oge03_implementation______.Eval(expr, k) == "True";
+    return oge03_implementation______.Eval(expr, x) == "True";
   }
   
-  public bool IsTrueWhen(int a)
+  public bool IsTrueWhen(int x)
   {
-    int k = default(int);
-    k = a;
-    return oge03_implementation______.Eval(expr, k) == "True";
+    return oge03_implementation______.Eval(expr, x) == "True";
   }
   public ExpressionFilter()
   {

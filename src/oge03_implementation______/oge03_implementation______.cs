@@ -84,15 +84,13 @@ namespace oge03_implementation______
       return result;
     }
     
-    public static bool IsNotOne(int a)
+    public static bool IsNotOne(int pos)
     {
-      var pos = a;
       return pos!=1;
     }
     
-    public static bool IsNotZero(int a)
+    public static bool IsNotZero(int pos)
     {
-      var pos = a;
       return pos!=0;
     }
   }

@@ -12,7 +12,6 @@ namespace oge04_implementation______
     
     public static double RandomWeight(char a)
     {
-      var _ = a;
       return PABC.Random();
     }
   }

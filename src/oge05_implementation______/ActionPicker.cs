@@ -11,13 +11,9 @@ public class ActionPicker
   {
   }
   
-  public int PickRandomValue(int a, int b)
+  public int PickRandomValue(int command, int index)
   {
-    int k = default(int);
-    int n = default(int);
-    k = a;
-    n = b;
-    return actions2[n].Item1 == '*' || actions2[n].Item1 == '/' ? PABCSystem.PABCSystem.Random(2, 9) : PABCSystem.PABCSystem.Random(1, 9);
+    return actions2[index].Item1 == '*' || actions2[index].Item1 == '/' ? PABCSystem.PABCSystem.Random(2, 9) : PABCSystem.PABCSystem.Random(1, 9);
   }
   public ActionPicker()
   {

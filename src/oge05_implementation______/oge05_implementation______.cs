@@ -28,8 +28,7 @@ namespace oge05_implementation______
       
       var namem = "";
       
-      var i = 100;
-      var imax = i;
+      var imax = 100;
       
        
       var stop = true;
@@ -132,11 +131,10 @@ namespace oge05_implementation______
           
           record[0] = !PABC.@in(c1.Item1.ToString(), "^√")? chislo_rab[0].ToString() : "";
           record[1] = !PABC.@in(c2.Item1.ToString(), "^√")? chislo_rab[1].ToString() : "";
-          var max_value = record;
           
           var rand_chislo = PABC.Random(0,1);
           
-          while (max_value[rand_chislo] == "")
+          while (record[rand_chislo] == "")
           {
             rand_chislo = PABC.Random(0,1);
           }
@@ -151,13 +149,13 @@ namespace oge05_implementation______
           }
           else
           {
-            option = max_value[rand_chislo];
+            option = record[rand_chislo];
             namem = new char[10]{
             'd','f','g','q','r',
             's','u','v','z','x'}.ToArray()[PABC.Random(0,9)].ToString();
-            max_value[rand_chislo] = namem;
-            comand1 = $"1) {c1.Item2} {max_value[0]}";
-            comand2 = $"2) {c2.Item2} {max_value[1]}";
+            record[rand_chislo] = namem;
+            comand1 = $"1) {c1.Item2} {record[0]}";
+            comand2 = $"2) {c2.Item2} {record[1]}";
             
             break;
           }
@@ -195,16 +193,14 @@ namespace oge05_implementation______
       return Tuple.Create(task_text,option);
     }
     
-    public static bool HasNoTripleRepeat(char[] a)
+    public static bool HasNoTripleRepeat(char[] numbers)
     {
-      var numbers = a;
       return !PABC.@in("111", PABCImpl.JoinToString(numbers))&&!PABC.@in("222", PABCImpl.JoinToString(numbers));
     }
     
-    public static string JoinChars(char[] a)
+    public static string JoinChars(char[] numbers)
     {
       string result = "";
-      var numbers = a;
       result = PABCImpl.JoinToString(numbers);
       return result;
     }

@@ -19,11 +19,9 @@ public class PartLocator
     IndexFilter filter = new IndexFilter();
     filter.Owner = this;
     filter.Index = a;
-    return Enumerable.First(Enumerable.Select(partsDict, (Tuple<int, string> d, int b) =>
+    return Enumerable.First(Enumerable.Select(partsDict, (Tuple<int, string> d, int index) =>
     {
-      int k = default(int);
-      k = b;
-      return Tuple.Create<int, Tuple<int, string>>(k, d);
+      return Tuple.Create<int, Tuple<int, string>>(index, d);
     }
     ), filter.MatchesIndex).Item1 + 1;
   }

@@ -94,9 +94,8 @@ public static System.Collections.Generic.Dictionary<string, int> CalcSets(System
   ans[ts[3]] = n4;
   return ans;
 }
-public static System.Tuple<string, string> PairToTuple(System.Collections.Generic.KeyValuePair<string, int> a)
+public static System.Tuple<string, string> PairToTuple(System.Collections.Generic.KeyValuePair<string, int> pair)
 {
-  System.Collections.Generic.KeyValuePair<string, int> pair = a;
   return System.Tuple.Create(pair.Key, pair.Value.ToString());
 }
 }

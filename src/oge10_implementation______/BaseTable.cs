@@ -14,76 +14,54 @@ public class BaseTable
   {
   }
   
-  public System.Tuple<int, int, string> MakeEntry(int a, int b)
+  public System.Tuple<int, int, string> MakeEntry(int number, int index)
   {
-    int k = default(int);
-    int n = default(int);
-    k = a;
-    n = b;
-    return Tuple.Create<int, int, string>(k, bases[n], School.School.ToBase(k, bases[n]));
+    return Tuple.Create<int, int, string>(number, bases[index], School.School.ToBase(number, bases[index]));
   }
   
-  public bool IsGreaterOrEqual(int a)
+  public bool IsGreaterOrEqual(int n)
   {
-    int n = default(int);
-    n = a;
     return n >= data[RowIndex].Item1;
   }
   
-  public bool IsLessOrEqual(int a)
+  public bool IsLessOrEqual(int n)
   {
-    int n = default(int);
-    n = a;
     return n <= data[RowIndex].Item1;
   }
   
-  public bool IsLess(int a)
+  public bool IsLess(int n)
   {
-    int n = default(int);
-    n = a;
     return n < data[RowIndex].Item1;
   }
   
-  public bool IsGreater(int a)
+  public bool IsGreater(int n)
   {
-    int n = default(int);
-    n = a;
     return n > data[RowIndex].Item1;
   }
   
-  public bool IsNotCurrentIndex(System.Tuple<int, int, string> a, int b)
+  public bool IsNotCurrentIndex(System.Tuple<int, int, string> a, int index)
   {
-    int n = default(int);
-    n = b;
-    return n != this.RowIndex;
+    return index != this.RowIndex;
   }
   
-  public bool IsNotCurrentRow(System.Tuple<int, int, string> a, int b)
+  public bool IsNotCurrentRow(System.Tuple<int, int, string> a, int index)
   {
-    int n = default(int);
-    n = b;
-    return n != this.RowIndex;
+    return index != this.RowIndex;
   }
   
-  public bool IsNotCurrentEntry(System.Tuple<int, int, string> a, int b)
+  public bool IsNotCurrentEntry(System.Tuple<int, int, string> a, int index)
   {
-    int n = default(int);
-    n = b;
-    return n != this.RowIndex;
+    return index != this.RowIndex;
   }
   
-  public bool IsNotCurrentBase(System.Tuple<int, int, string> a, int b)
+  public bool IsNotCurrentBase(System.Tuple<int, int, string> a, int index)
   {
-    int n = default(int);
-    n = b;
-    return n != this.RowIndex;
+    return index != this.RowIndex;
   }
   
-  public bool IsNotCurrentItem(System.Tuple<int, int, string> a, int b)
+  public bool IsNotCurrentItem(System.Tuple<int, int, string> a, int index)
   {
-    int n = default(int);
-    n = b;
-    return n != this.RowIndex;
+    return index != this.RowIndex;
   }
   public BaseTable()
   {

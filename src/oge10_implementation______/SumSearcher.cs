@@ -19,10 +19,8 @@ public class SumSearcher
     SearchFilter filter = new SearchFilter();
     filter.Owner = this;
     filter.TargetSum = a;
-    var rows = Enumerable.Select(PABCSystem.PABCSystem.InternalRange(30, 299), (int h) =>
+    var rows = Enumerable.Select(PABCSystem.PABCSystem.InternalRange(30, 299), (int i) =>
     {
-      int i = default(int);
-      i = h;
       return Tuple.Create<int, string, long>(i, School.School.ToBase(i, Base), Enumerable.Sum(Enumerable.Select(School.School.ToBase(i, Base).ToString(), (char d) => School.School.Dec(d.ToString(), Base))));
     }
     );
