@@ -27,7 +27,7 @@ public static System.Collections.Generic.List<System.Tuple<string, System.Collec
   server_names = new string[11] {"kremlin.ru", "gosuslugi.ru", "government.ru", "nalog.ru", "gov.ru", "mkrf.ru", "znanija.com", "kompege.ru", "litres.ru", "cyberleninka.ru", "stepik.org"};
   file_names = new string[23] {"algorithm", "variable", "loop", "condition", "function", "array", "oop", "class", "object", "recursion", "api", "git", "commit", "backend", "frontend", "database", "sql", "framework", "ide", "debug", "curriculum", "syllabus", "evaluation"};
   file_extentions = new string[21] {"pdf", "docx", "txt", "pptx", "xlsx", "html", "css", "js", "json", "xml", "jpg", "jpeg", "png", "gif", "mp3", "mp4", "avi", "zip", "exe", "dmg", "apk"};
-  gen_ = PABCSystem_implementation______.PABCSystem_implementation______.Shuffle<System.Tuple<string, string, string, string>>(PABCSystem.PABCSystem.Cartesian<string, string, string, string>((System.Collections.Generic.IEnumerable<string>)protocol_names, (System.Collections.Generic.IEnumerable<string>)server_names, (System.Collections.Generic.IEnumerable<string>)file_names, (System.Collections.Generic.IEnumerable<string>)file_extentions).ToList()).Take(count).ToList();
+  gen_ = PABCSystem_implementation______.PABCSystem_implementation______.Shuffle<System.Tuple<string, string, string, string>>(PABCSystem.PABCSystem.Cartesian<string, string, string, string>(protocol_names, server_names, file_names, file_extentions).ToList()).Take(count).ToList();
   ans = new System.Collections.Generic.List<System.Tuple<string, System.Collections.Generic.List<System.Tuple<int, string>>, string>>();
 for (System.Int32 k = 0; k < gen_.Count; k++)
 {

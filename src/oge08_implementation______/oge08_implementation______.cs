@@ -57,7 +57,7 @@ public static System.Collections.Generic.List<string> GenTemplates()
   gen = new System.Collections.Generic.List<string>();
   if (PABCSystem.PABCSystem.Random(100) < 50L) gen.Add(temp[0][4] + " & " + temp[0][0].ToString()); else  gen.Add(temp[0]);
   if (PABCSystem.PABCSystem.Random(100) > 50L) gen.Add(temp[1][4] + " & " + temp[1][0].ToString()); else  gen.Add(temp[1]);
-  gen.Add(PABCSystem_implementation______.PABCSystem_implementation______.JoinToString<char>((System.Collections.Generic.IEnumerable<char>)PABCSystem_implementation______.PABCSystem_implementation______.Shuffle<char>(new char[3] {'A', 'B', 'C'}), " & "));
+  gen.Add(PABCSystem_implementation______.PABCSystem_implementation______.JoinToString<char>(PABCSystem_implementation______.PABCSystem_implementation______.Shuffle<char>(new char[3] {'A', 'B', 'C'}), " & "));
   if (PABCSystem.PABCSystem.Random(100) < 50L) {
     string str_1;
     str_1 = temp[3];
