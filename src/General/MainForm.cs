@@ -104,19 +104,19 @@ namespace MainUnit
             // 2cm = 1134
             // 1cm = 567
             // 0.5cm = 283.5
-            DocumentFormat.OpenXml.UInt32Value x = 567;
-            DocumentFormat.OpenXml.UInt32Value y = 0;
+            DocumentFormat.OpenXml.UInt32Value horizontalMargin = 567;
+            DocumentFormat.OpenXml.UInt32Value noMargin = 0;
             
             // Поля страницы задаются в объекте SectionProperties
             var sectPr = new DocumentFormat.OpenXml.Wordprocessing.SectionProperties();
             var pgMar = new DocumentFormat.OpenXml.Wordprocessing.PageMargin();
-            pgMar.Left = x;
-            pgMar.Right = x;
+            pgMar.Left = horizontalMargin;
+            pgMar.Right = horizontalMargin;
             pgMar.Top = 567;
             pgMar.Bottom = 567;
-            pgMar.Header = y;
-            pgMar.Footer = y;
-            pgMar.Gutter = y;
+            pgMar.Header = noMargin;
+            pgMar.Footer = noMargin;
+            pgMar.Gutter = noMargin;
             sectPr.Append(pgMar);
             #endregion 
             

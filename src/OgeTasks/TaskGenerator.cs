@@ -82,22 +82,22 @@ namespace oge02_implementation______
 		/// <returns></returns>
 		public static TNode BuildHuffmanTree(Dictionary<char, int> FrequencyTable)
 		{
-			var ones = new Queue<TNode>();
+			var nodes = new Queue<TNode>();
 			var keys = FrequencyTable.Keys;
 			foreach(var s in keys)
 			{
 				var f = FrequencyTable[s];
-				ones.Enqueue(new TNode(s, f, null, null));
+				nodes.Enqueue(new TNode(s, f, null, null));
 			}
-			while(ones.Count > 1) // Body of our Huffman tree
+			while(nodes.Count > 1) // Body of our Huffman tree
 			{
-				ones = new Queue<TNode>(ones.OrderBy(one => one.Frequency)); // первыми сливаются два самых редких узла
-				var one1 = ones.Dequeue();
-				var one2 = ones.Dequeue();
-				var newone = new TNode('\0', one1.Frequency + one2.Frequency, one1, one2);
-				ones.Enqueue(newone);
+				nodes = new Queue<TNode>(nodes.OrderBy(node => node.Frequency)); // первыми сливаются два самых редких узла
+				var node1 = nodes.Dequeue();
+				var node2 = nodes.Dequeue();
+				var newNode = new TNode('\0', node1.Frequency + node2.Frequency, node1, node2);
+				nodes.Enqueue(newNode);
 			}
-			return ones.Dequeue();
+			return nodes.Dequeue();
 		}
 
 		/// <summary>

@@ -20,7 +20,7 @@ public static System.Collections.Generic.List<System.Tuple<string, System.Collec
   string pas;
   string cpp;
   string py;
-  string basic;
+  string kumir;
   System.Collections.Generic.List<System.Tuple<string, System.Collections.Generic.List<string>, string, int>> tasks = new System.Collections.Generic.List<System.Tuple<string, System.Collections.Generic.List<string>, string, int>>();
   {
   	nl = System.Environment.NewLine;
@@ -53,7 +53,7 @@ public static System.Collections.Generic.List<System.Tuple<string, System.Collec
        	"\u00A0\u00A0return 0;" + nl + 
        	"}"
   	;
-  	basic = "алг" + nl + 
+  	kumir = "алг" + nl + 
        	"нач" + nl + 
        	"цел x, y" + nl + 
        	"ввод x" + nl + 
@@ -71,11 +71,11 @@ public static System.Collections.Generic.List<System.Tuple<string, System.Collec
     {
     oge06_implementation______.ExprChecker checker = new oge06_implementation______.ExprChecker();
     checker.exprs = oge06_implementation______.oge06_implementation______.LangExprs(oge06_implementation______.oge06_implementation______.RandExpr());
-    string basic_ = basic.Replace("*****", checker.exprs.Item1);
+    string kumir_ = kumir.Replace("*****", checker.exprs.Item1);
     string pas_ = pas.Replace("*****", checker.exprs.Item2);
     string py_ = py.Replace("*****", checker.exprs.Item3);
     string cpp_ = cpp.Replace("*****", checker.exprs.Item4);
-    System.Collections.Generic.List<string> codes = new string[4] {basic_, pas_, py_, cpp_}.ToList();
+    System.Collections.Generic.List<string> codes = new string[4] {kumir_, pas_, py_, cpp_}.ToList();
     int n = PABCSystem.PABCSystem.Random(9, 11);
     System.Tuple<int, int>[] cos = PABCSystem.PABCSystem.Range(1, n).Select<int, System.Tuple<int, int>>(oge06_implementation______.oge06_implementation______.RandomPoint).ToArray();
     int table_c = cos.Count(checker.IsTruePairSecond);

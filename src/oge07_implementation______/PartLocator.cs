@@ -14,11 +14,11 @@ public class PartLocator
   {
   }
   
-  public int FindPartNumber(int a)
+  public int FindPartNumber(int number)
   {
     IndexFilter filter = new IndexFilter();
     filter.Owner = this;
-    filter.Index = a;
+    filter.Index = number;
     return Enumerable.First(Enumerable.Select(partsDict, (Tuple<int, string> d, int index) =>
     {
       return Tuple.Create<int, Tuple<int, string>>(index, d);

@@ -16,30 +16,30 @@ public static void EmptyOge08()
 }
 public static System.Collections.Generic.Dictionary<string, int> GenSetsValues()
 {
-  int n, n1, n2, n12, n13, n23, n123;
+  int nA, nB, nC, nAB, nAC, nBC, nABC;
   bool check;
   do {
-  	n = PABCSystem.PABCSystem.Random(10, 200);
-  	n1 = PABCSystem.PABCSystem.Random(10, 200);
-  	n2 = PABCSystem.PABCSystem.Random(10, 200);
-  	n12 = PABCSystem.PABCSystem.Random(5, 100);
-  	n13 = PABCSystem.PABCSystem.Random(5, 100);
-  	n23 = PABCSystem.PABCSystem.Random(5, 100);
-  	n123 = PABCSystem.PABCSystem.Random(3, 60);
-  	n12 = PABCSystem.PABCSystem.Min(n, n1, n12);
-  	n13 = PABCSystem.PABCSystem.Min(n, n2, n13);
-  	n23 = PABCSystem.PABCSystem.Min(n1, n2, n23);
-  	n123 = PABCSystem.PABCSystem.Min(n123, n12, n13, n23);
-  	check = n12 != n && n12 != n1 && n13 != n && n13 != n2 && n23 != n1 && n23 != n2 && n123 != n12 && n123 != n13 && n123 != n23 && n12 + n13 - n123 <= n && n12 + n23 - n123 <= n1 && n13 + n23 - n123 <= n2;
+  	nA = PABCSystem.PABCSystem.Random(10, 200);
+  	nB = PABCSystem.PABCSystem.Random(10, 200);
+  	nC = PABCSystem.PABCSystem.Random(10, 200);
+  	nAB = PABCSystem.PABCSystem.Random(5, 100);
+  	nAC = PABCSystem.PABCSystem.Random(5, 100);
+  	nBC = PABCSystem.PABCSystem.Random(5, 100);
+  	nABC = PABCSystem.PABCSystem.Random(3, 60);
+  	nAB = PABCSystem.PABCSystem.Min(nA, nB, nAB);
+  	nAC = PABCSystem.PABCSystem.Min(nA, nC, nAC);
+  	nBC = PABCSystem.PABCSystem.Min(nB, nC, nBC);
+  	nABC = PABCSystem.PABCSystem.Min(nABC, nAB, nAC, nBC);
+  	check = nAB != nA && nAB != nB && nAC != nA && nAC != nC && nBC != nB && nBC != nC && nABC != nAB && nABC != nAC && nABC != nBC && nAB + nAC - nABC <= nA && nAB + nBC - nABC <= nB && nAC + nBC - nABC <= nC;
   } while (!check);
   System.Collections.Generic.KeyValuePair<string, int>[] pairs = new System.Collections.Generic.KeyValuePair<string, int>[7];
-  pairs[0] = PABCSystem.PABCSystem.Pair<string, int>("A", n);
-  pairs[1] = PABCSystem.PABCSystem.Pair<string, int>("B", n1);
-  pairs[2] = PABCSystem.PABCSystem.Pair<string, int>("C", n2);
-  pairs[3] = PABCSystem.PABCSystem.Pair<string, int>("AB", n12);
-  pairs[4] = PABCSystem.PABCSystem.Pair<string, int>("AC", n13);
-  pairs[5] = PABCSystem.PABCSystem.Pair<string, int>("BC", n23);
-  pairs[6] = PABCSystem.PABCSystem.Pair<string, int>("ABC", n123);
+  pairs[0] = PABCSystem.PABCSystem.Pair<string, int>("A", nA);
+  pairs[1] = PABCSystem.PABCSystem.Pair<string, int>("B", nB);
+  pairs[2] = PABCSystem.PABCSystem.Pair<string, int>("C", nC);
+  pairs[3] = PABCSystem.PABCSystem.Pair<string, int>("AB", nAB);
+  pairs[4] = PABCSystem.PABCSystem.Pair<string, int>("AC", nAC);
+  pairs[5] = PABCSystem.PABCSystem.Pair<string, int>("BC", nBC);
+  pairs[6] = PABCSystem.PABCSystem.Pair<string, int>("ABC", nABC);
   return PABCSystem.PABCSystem.Dict<string, int>(pairs);
 }
 public static System.Collections.Generic.List<string> GenTemplates()

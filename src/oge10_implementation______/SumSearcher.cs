@@ -14,11 +14,11 @@ public class SumSearcher
   {
   }
   
-  public System.Collections.Generic.List<System.Tuple<int, string, long>> FindDigitSumMatches(int a, int c)
+  public System.Collections.Generic.List<System.Tuple<int, string, long>> FindDigitSumMatches(int digitSum, int c)
   {
     SearchFilter filter = new SearchFilter();
     filter.Owner = this;
-    filter.TargetSum = a;
+    filter.TargetSum = digitSum;
     var rows = Enumerable.Select(PABCSystem.PABCSystem.InternalRange(30, 299), (int i) =>
     {
       return Tuple.Create<int, string, long>(i, School.School.ToBase(i, Base), Enumerable.Sum(Enumerable.Select(School.School.ToBase(i, Base).ToString(), (char d) => School.School.Dec(d.ToString(), Base))));
